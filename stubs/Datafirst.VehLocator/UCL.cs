@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Reflection;
 using Mono.Data.Sqlite;
 
 namespace Datafirst.VehLocator
@@ -50,17 +51,19 @@ namespace Datafirst.VehLocator
                 cn.Open();
                 using (var reader = cmd.ExecuteReader())
                 {
+                    var fields = new FieldInfo[reader.FieldCount];
+                    for (int i = 0; i < fields.Length; i++)
+                        fields[i] = typeof(T).GetField(reader.GetName(i));
                     while (reader.Read())
                     {
                         var row = new T();
-                        for (int i = 0; i < reader.FieldCount; i++)
+                        for (int i = 0; i < fields.Length; i++)
                         {
-                            var field = typeof(T).GetField(reader.GetName(i));
                             var value = reader.GetValue(i);
-                            if (field == null || value is DBNull || "".Equals(value))
+                            if (fields[i] == null || value is DBNull || "".Equals(value))
                                 continue;
-                            var type = Nullable.GetUnderlyingType(field.FieldType) ?? field.FieldType;
-                            field.SetValue(row, Convert.ChangeType(value, type, CultureInfo.InvariantCulture));
+                            var type = Nullable.GetUnderlyingType(fields[i].FieldType) ?? fields[i].FieldType;
+                            fields[i].SetValue(row, Convert.ChangeType(value, type, CultureInfo.InvariantCulture));
                         }
                         rows.Add(row);
                     }
