@@ -58,7 +58,7 @@ namespace UclToTranswebWS
                 var carbody = carbodys.FirstOrDefault(cb => cb.code == vo.vo_typcar);
                 var make = makes.FirstOrDefault(m => m.ma_CodMarq == vo.vo_CodMarq);
                 var model = models.FirstOrDefault(m => m.ga_CodGam == vo.vo_CodGam);
-                var transmission = boites.FirstOrDefault(b => (int?)b.bo_code == vo.vo_boite);
+                var transmission = boites.FirstOrDefault(b => b.bo_code == vo.vo_boite);
                 var fuel = fuels.FirstOrDefault(f => f.ca_code == vo.vo_Carb);
 
                 //get images
@@ -109,7 +109,7 @@ namespace UclToTranswebWS
                 item.SITE_TELEPHONE = vo.co_Teleph;
                 item.SITE_VILLE = vo.co_Commune;
                 item.TRANSMISSION = transmission == null ? "" : transmission.bo_libelle;
-                item.TVA = (decimal)vo.vo_tvadeduc;
+                item.TVA = vo.vo_tvadeduc;
                 int j = 0;
                 if (vo.vo_equip != null)
                 {
