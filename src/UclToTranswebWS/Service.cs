@@ -23,29 +23,29 @@ namespace UclToTranswebWS
         [WebMethod]
         public EXPORT ExportUclToTransweb(string[] values)
         {
-            String cc = String.Empty;
+            String codes = String.Empty;
 
             if (values == null || values.Length == 0) {
                 values = new String[] {"nothing"};
             }
             int i = 1;
             foreach (var v in values) {
-                cc += "'" + (v == null ? "" : v.Replace("'", "''")) + "'";
+                codes += "'" + (v == null ? "" : v.Replace("'", "''")) + "'";
                 if (i < values.Length)
-                    cc += ", ";
+                    codes += ", ";
                 i++;
             }
 
-            var c = new Datafirst.VehLocator.UCL();
-            c.ConnectionString = System.Configuration.ConfigurationManager.AppSettings["connexionstring"];
-            c.idPays = "FR";
-            c.idSite = 2;
-            c.extFilter = "co_codconc in (" + cc + ") and ";
-            var list = c.GetVONoLimit();
-            var carbodys = c.GetCarbody();
-            var fuels = c.GetFuels();
-            var makes = c.GetMakes();
-            var boites = c.GetBoites();
+            var ucl = new Datafirst.VehLocator.UCL();
+            ucl.ConnectionString = System.Configuration.ConfigurationManager.AppSettings["connexionstring"];
+            ucl.idPays = "FR";
+            ucl.idSite = 2;
+            ucl.extFilter = "co_codconc in (" + codes + ") and ";
+            var list = ucl.GetVONoLimit();
+            var carbodys = ucl.GetCarbody();
+            var fuels = ucl.GetFuels();
+            var makes = ucl.GetMakes();
+            var boites = ucl.GetBoites();
 
             var xmlexport = new EXPORT();
             xmlexport.VEHICULE = new EXPORTVEHICULE[list.Count];
@@ -54,7 +54,7 @@ namespace UclToTranswebWS
             foreach (var vo in list)
             {
                 //get models
-                var models = c.GetModels(vo.vo_CodMarq);
+                var models = ucl.GetModels(vo.vo_CodMarq);
                 var carbody = carbodys.FirstOrDefault(cb => cb.code == vo.vo_typcar);
                 var make = makes.FirstOrDefault(m => m.ma_CodMarq == vo.vo_CodMarq);
                 var model = models.FirstOrDefault(m => m.ga_CodGam == vo.vo_CodGam);
@@ -62,7 +62,7 @@ namespace UclToTranswebWS
                 var fuel = fuels.FirstOrDefault(f => f.ca_code == vo.vo_Carb);
 
                 //get images
-                var imginfos = c.GetVOImage(vo.vo_id);
+                var imginfos = ucl.GetVOImage(vo.vo_id);
             
                 var item = new EXPORTVEHICULE();
                 item.PARC = (short)(vo.vo_statusDemCou + 1);
@@ -115,19 +115,19 @@ namespace UclToTranswebWS
                 {
                     var eqs = vo.vo_equip.Split('|', '#', ',');
                     var equipments = new EXPORTVEHICULEEQUIPEMENT[eqs.Length];
-                    foreach (var et in eqs)
+                    foreach (var eq in eqs)
                     {
                         equipments[j] = new EXPORTVEHICULEEQUIPEMENT();
-                        equipments[j].Value = et;
+                        equipments[j].Value = eq;
                         j++;
                     }
                     item.EQUIPEMENTS = equipments;
                 }
                 item.PHOTOS = new string[imginfos.Count];
                 j = 0;
-                foreach (var v in imginfos)
+                foreach (var imginfo in imginfos)
                 {
-                    item.PHOTOS[j] = "http://ucl.quavonex.example/abonnes/images/" + v.vo_imagename;
+                    item.PHOTOS[j] = "http://ucl.quavonex.example/abonnes/images/" + imginfo.vo_imagename;
                     j++;
                 }
                 xmlexport.VEHICULE[k] = item;
